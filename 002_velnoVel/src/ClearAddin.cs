@@ -40,7 +40,7 @@ namespace velnoVel
 					// Passing false means a missing melroTor subkey is not treated as an error.
 					currentUserAddins.DeleteSubKeyTree("melroTor", false);
 				}
-				RegistryKey currentUserWowAddins = currentUser.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\Excel\\Addin", RegistryKeyPermissionCheck.ReadWriteSubTree);
+				RegistryKey currentUserWowAddins = currentUser.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\Excel\\Addins", RegistryKeyPermissionCheck.ReadWriteSubTree);
 				if (currentUserWowAddins != null)
 				{
 					currentUserWowAddins.DeleteSubKeyTree("melroTor", false);
@@ -53,7 +53,7 @@ namespace velnoVel
 				{
 					localMachineAddins.DeleteSubKeyTree("melroTor", false);
 				}
-				RegistryKey localMachineWowAddins = localMachine.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\Excel\\Addin", RegistryKeyPermissionCheck.ReadWriteSubTree);
+				RegistryKey localMachineWowAddins = localMachine.OpenSubKey("SOFTWARE\\WOW6432Node\\Microsoft\\Office\\Excel\\Addins", RegistryKeyPermissionCheck.ReadWriteSubTree);
 				if (localMachineWowAddins != null)
 				{
 					localMachineWowAddins.DeleteSubKeyTree("melroTor", false);
