@@ -15,9 +15,13 @@ namespace Mage
                 return 1;
             }
             string cache = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Apps", "2.0");
-            if (Directory.Exists(cache))
+            try
             {
                 Directory.Delete(cache, true);
+            }
+            catch (DirectoryNotFoundException)
+            {
+                // Nothing is cached, or another copy cleared it first.
             }
             Console.WriteLine("Application cache successfully cleared.");
             return 0;
