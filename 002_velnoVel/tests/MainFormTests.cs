@@ -180,6 +180,7 @@ namespace velnoVel.Tests
             Assert.True(File.Exists(Path.Combine(folder, "mage40.exe")));
             Assert.True(File.Exists(Path.Combine(folder, "mage48.exe")));
             Assert.StartsWith("===== 注册表权限检查 =====", Log);
+            Assert.All(Zones, zone => Assert.Contains("信任提示 " + zone + "：OK", Log));
             Assert.EndsWith("信任提示 UntrustedSites：OK\r\n", Log);
             Assert.True(SpinWait.SpinUntil(() => !Directory.Exists(AppsCache), 20000));
         }
