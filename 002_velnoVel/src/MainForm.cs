@@ -140,8 +140,8 @@ namespace velnoVel
 
         private void btnTLS_Click(object sender, EventArgs e)
         {
-            var ieSetting = new TLSSetting(WriteLog);
-            ieSetting.EnableTLS();
+            var tlsSetting = new TLSSetting(WriteLog);
+            tlsSetting.EnableTLS();
 
         }
 
