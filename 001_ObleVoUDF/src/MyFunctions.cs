@@ -7,7 +7,7 @@ namespace ObleVo.UDF
 {
     public class MyFunctions : IExcelAddIn
     {
-        private static Type _t;
+        private static Type _encryptionType;
         void IExcelAddIn.AutoOpen()
         {
         }
@@ -26,11 +26,11 @@ namespace ObleVo.UDF
 
         private static void LoadImage()
         {
-            if (_t == null)
+            if (_encryptionType == null)
             {
                 try
                 {
-                    _t = Assembly.Load(Resources.ObleVo_UDF_Inner)
+                    _encryptionType = Assembly.Load(Resources.ObleVo_UDF_Inner)
                     .GetType("ObleVo.UDF.Inner.Encryption");
                 }
                 catch (Exception)
@@ -50,10 +50,10 @@ namespace ObleVo.UDF
             object oResult = null;
             LoadImage();
 
-            if ((bool)_t.InvokeMember("IsValidKey", BindingFlags.Static | BindingFlags.InvokeMethod | BindingFlags.Public, null, null, new object[] { sEncryptKey }))
+            if ((bool)_encryptionType.InvokeMember("IsValidKey", BindingFlags.Static | BindingFlags.InvokeMethod | BindingFlags.Public, null, null, new object[] { sEncryptKey }))
             {
-                object oDecryptedBytes = _t.InvokeMember("DecryptDES", BindingFlags.Static | BindingFlags.InvokeMethod | BindingFlags.Public, null, null, new object[] { sEncryptedExpression, sEncryptKey });
-                oResult = XlCall.Excel(XlCall.xlfEvaluate, oDecryptedBytes.ToString());
+                object oDecryptedExpression = _encryptionType.InvokeMember("DecryptDES", BindingFlags.Static | BindingFlags.InvokeMethod | BindingFlags.Public, null, null, new object[] { sEncryptedExpression, sEncryptKey });
+                oResult = XlCall.Excel(XlCall.xlfEvaluate, oDecryptedExpression.ToString());
             }
             return oResult;
         }
