@@ -59,7 +59,7 @@ namespace velnoVel
 		/// <summary>
 		/// Looks for an exact, case-sensitive subject-name match in the machine's Personal store.
 		/// </summary>
-		private bool CheckCert0(Action<string> WriteLogFunc)
+		private bool CheckCert(Action<string> WriteLogFunc)
 		{
 			bool result = false;
 			X509Store x509Store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
