@@ -42,7 +42,7 @@ namespace velnoVel.Tests
         }
 
         // Selects the button's tab, as a user would, and clicks it; a timer closes each message box
-        // that the job shows.
+        // that the click shows.
         private void Click(string sButton)
         {
             Button button = Control<Button>(sButton);
